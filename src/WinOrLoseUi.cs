@@ -42,8 +42,8 @@ public class WinOrLoseUi : MonoBehaviour
                 break;
         }
 
-        // The floor of 1 keeps the level above 0, and there is no upper limit.
-        difficultyLevel = Mathf.Clamp(difficultyLevel, 1, int.MaxValue);
+        // The levels run from 0 to 3.
+        difficultyLevel = Mathf.Clamp(difficultyLevel, 0, 3);
 
         // Save the updated difficulty level to PlayerPrefs.
         PlayerPrefs.SetInt("DifficultyLevel", difficultyLevel);
