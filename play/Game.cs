@@ -28,7 +28,11 @@ public static class Game
     public static void Begin()
     {
         Scenes.Register();
+        EngineHost.QuitRequested = false;
         Time.timeScale = 1;
+        aimPoint = null;
+        Input.SetAxis("Horizontal", 0);
+        Input.SetAxis("Vertical", 0);
         SceneManager.LoadScene(0);
         EngineHost.Step();
         EngineHost.SoundsPlayed.Clear();

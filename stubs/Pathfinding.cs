@@ -143,7 +143,8 @@ public class AstarPath : MonoBehaviour
                 for (int dj = -1; dj <= 1; dj++)
                 {
                     (int, int) next = (cell.i + di, cell.j + dj);
-                    if ((di == 0 && dj == 0) || !Free(next))
+                    // A diagonal step needs both cells beside it free, so no corner of a blocked cell is cut.
+                    if ((di == 0 && dj == 0) || !Free(next) || !Free((cell.i + di, cell.j)) || !Free((cell.i, cell.j + dj)))
                     {
                         continue;
                     }
