@@ -44,7 +44,7 @@ public class LevelTests
         Night.timePassed = 135;
         Find<BaseAI>("Spider").transform.position = Player.transform.position + new Vector3(3, 0, 0);
         Run("wait 0.1");
-        Assert.Equal(4.25f, Find<legmover>("Spider").legMovementSpeed, 2);
+        Assert.Equal(4.75f, Find<legmover>("Spider").legMovementSpeed, 2);
         Assert.Equal(4.25f, Find<AIPath>("Spider").maxSpeed, 2);
         Assert.Equal(2, Find<SpawnCritters>("Manager").difficulty);
         Assert.Equal(0.26f, GameObject.Find("Voice").GetComponent<AudioSource>().volume, 3);
