@@ -143,8 +143,17 @@ public static class Game
         string mode = spider.huntingPlayer ? "hunt" : spider.wanderingTracker ? "wander" : spider.trackingPlayer ? "track" : "patrol";
         string status = $"{scene} t={clock.timePassed:F1}s light={clock.light2D.intensity:F2} player={Xy(player.transform.position)} "
             + $"stamina={player.stamina:F0} hiding={player.isHiding} overHid={player.hasOverHid} ammo={Find<Gun>("Gun").AmmoCount} "
-            + $"sticks={player.GetComponent<CoverCreate>().stickCount} spider={Xy(spider.transform.position)} {mode} critters={critters} sounds=[{sounds}]";
+            + $"sticks={player.GetComponent<CoverCreate>().stickCount} spider={Xy(spider.transform.position)} {mode} critters={critters} sounds=[{sounds}] "
+            + $"nearest stick={Nearest("Stick(Clone)", player.transform)} bush={Nearest("Bush(Clone)", player.transform)}";
         return clock.winLoseScreen.activeSelf ? status + " end=\"" + clock.winLoseText.text + "\"" : status;
+    }
+
+    // The nearest spawned object of that name, so that a player can walk to it.
+    private static string Nearest(string name, Transform from)
+    {
+        Transform nearest = GameObject.Find("Manager").transform.Cast<Transform>().Where(t => t.gameObject.name == name)
+            .OrderBy(t => Vector2.Distance(t.position, from.position)).FirstOrDefault();
+        return nearest == null ? "none" : Xy(nearest.position);
     }
 
     private static string Xy(Vector3 v)

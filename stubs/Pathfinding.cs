@@ -85,14 +85,14 @@ public class AstarPath : MonoBehaviour
     // Marks every cell whose centre lies inside an active non-trigger collider as blocked.
     public void Scan()
     {
-        Collider2D[] solids = Array.FindAll(Physics2D.OverlapCircleAll(center, width * depth * nodeSize), c => !c.isTrigger);
+        Collider2D[] solids = Array.FindAll(Physics2D.LiveColliders(), c => !c.isTrigger);
         blocked = new bool[width, depth];
         for (int i = 0; i < width; i++)
         {
             for (int j = 0; j < depth; j++)
             {
                 Vector2 centre = CellCentre((i, j));
-                blocked[i, j] = Array.Exists(solids, c => Vector2.Distance(c.transform.position, centre) < ((CircleCollider2D)c).radius);
+                blocked[i, j] = Array.Exists(solids, c => Vector2.Distance(c.transform.position, centre) < c.Radius);
             }
         }
     }

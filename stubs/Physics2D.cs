@@ -79,7 +79,7 @@ namespace UnityEngine
             ignoredLayers[layer2, layer1] = ignore;
         }
 
-        private static Collider2D[] LiveColliders()
+        internal static Collider2D[] LiveColliders()
         {
             return EngineHost.SceneObjects().SelectMany(go => go.components.OfType<Collider2D>()).Where(c => c.Live).ToArray();
         }
