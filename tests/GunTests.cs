@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 using UnityEngine.Rendering.Universal;
 using Xunit;
@@ -28,7 +29,7 @@ public class GunTests
         Assert.Equal(5f, Find<Light2D>("Vision").pointLightOuterRadius);
         Run("wait 0.9");
         Assert.Equal(5f, Find<Light2D>("Vision").pointLightOuterRadius);
-        Assert.Equal(2, System.Linq.Enumerable.Count(new[] { 0, 1, 2, 3, 4 }, i => GameObject.Find("Bullets").transform.GetChild(i).gameObject.activeSelf));
+        Assert.Equal(2, GameObject.Find("Bullets").transform.Cast<Transform>().Count(icon => icon.gameObject.activeSelf));
         Run("wait 0.2");
         Assert.True(GameObject.Find("MuzzleFlash") == null);
         Assert.Equal(3f, Find<Light2D>("Vision").pointLightOuterRadius);

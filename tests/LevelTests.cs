@@ -14,7 +14,7 @@ public class LevelTests
         Assert.Equal(2f, slider.difficultyScaling);
         Assert.Equal(0, Find<Gun>("Gun").AmmoCount);
         Assert.True(Find<WebTrapSpawner>("Manager").enabled);
-        Assert.All(Enumerable.Range(0, 5), i => Assert.False(GameObject.Find("Bullets").transform.GetChild(i).gameObject.activeSelf));
+        Assert.All(GameObject.Find("Bullets").transform.Cast<Transform>(), icon => Assert.False(icon.gameObject.activeSelf));
         GameObject[] spawned = Spawned("Bush").Concat(Spawned("Stick")).Concat(Spawned("Tree")).ToArray();
         Assert.InRange(spawned.Length, 1, 5 + 3 + 11);
         Assert.All(spawned, a => Assert.All(spawned.Where(b => b != a), b => Assert.True(Vector2.Distance(a.transform.position, b.transform.position) >= 3)));

@@ -37,7 +37,7 @@ public class MenuTests
         Run("toggle 2");
         Assert.StartsWith("GameLevel", Run("button start"));
         Assert.Equal(2, PlayerPrefs.GetInt("DifficultyLevel", -1));
-        Assert.Equal(1, Run("wait 0").Split("ammo=")[1][0] - '0');
+        Assert.Contains("ammo=1", Run("wait 0"));
 
         Menu();
         Assert.StartsWith("Endless", Run("button endless"));
