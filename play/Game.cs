@@ -95,9 +95,11 @@ public static class Game
         return Status();
     }
 
-    // At least one frame; the mouse is kept on the aimed world point as the camera moves.
+    // At least one frame, and one more if they load a scene, so that its Start has run; the mouse is kept on
+    // the aimed world point as the camera moves.
     private static void Frames(float seconds)
     {
+        int loads = EngineHost.ScenesLoaded;
         int frames = Math.Max(1, (int)Math.Round(seconds / EngineHost.FrameSeconds));
         for (int i = 0; i < frames && !EngineHost.QuitRequested; i++)
         {
@@ -105,6 +107,10 @@ public static class Game
             {
                 Input.SetMousePosition(Camera.main.WorldToScreenPoint(aimPoint.Value));
             }
+            EngineHost.Step();
+        }
+        if (EngineHost.ScenesLoaded != loads && !EngineHost.QuitRequested)
+        {
             EngineHost.Step();
         }
     }
@@ -144,16 +150,17 @@ public static class Game
         string status = $"{scene} t={clock.timePassed:F1}s light={clock.light2D.intensity:F2} player={Xy(player.transform.position)} "
             + $"stamina={player.stamina:F0} hiding={player.isHiding} overHid={player.hasOverHid} ammo={Find<Gun>("Gun").AmmoCount} "
             + $"sticks={player.GetComponent<CoverCreate>().stickCount} spider={Xy(spider.transform.position)} {mode} critters={critters} sounds=[{sounds}] "
-            + $"nearest stick={Nearest("Stick(Clone)", player.transform)} bush={Nearest("Bush(Clone)", player.transform)}";
+            + $"nearest stick={Nearest("Stick(Clone)", player.transform)} bush={Nearest("Bush(Clone)", player.transform)} "
+            + $"critter={Nearest("Critter", player.transform)} web={Nearest("WebTrap(Clone)", player.transform)}";
         return clock.winLoseScreen.activeSelf ? status + " end=\"" + clock.winLoseText.text + "\"" : status;
     }
 
-    // The nearest spawned object of that name, so that a player can walk to it.
-    private static string Nearest(string name, Transform from)
+    // The nearest active object of the scene with that name or tag, so that a player can walk to it or aim.
+    private static string Nearest(string nameOrTag, Transform from)
     {
-        Transform nearest = GameObject.Find("Manager").transform.Cast<Transform>().Where(t => t.gameObject.name == name)
-            .OrderBy(t => Vector2.Distance(t.position, from.position)).FirstOrDefault();
-        return nearest == null ? "none" : Xy(nearest.position);
+        GameObject nearest = EngineHost.SceneObjects().Where(go => go.activeInHierarchy && (go.name == nameOrTag || go.tag == nameOrTag))
+            .OrderBy(go => Vector2.Distance(go.transform.position, from.position)).FirstOrDefault();
+        return nearest == null ? "none" : Xy(nearest.transform.position);
     }
 
     private static string Xy(Vector3 v)

@@ -43,7 +43,9 @@ public class CoverTests
         Assert.Equal(1f, sprite.color.a);
 
         Run("move -1 0 1");
-        Assert.Contains("critters=1", Run("wait 10"));
+        string status = Run("wait 10");
+        Assert.Contains("critters=1", status);
+        Assert.DoesNotContain("critter=none", status);
         Assert.True(Player.hasOverHid);
         Assert.False(Player.isHiding);
         Assert.Equal(1f, sprite.color.a);
@@ -51,7 +53,8 @@ public class CoverTests
         Run("move 1 0 1.5");
         Assert.NotEqual(critter, GameObject.Find("Critter0").transform.position);
         Assert.True(Vector2.Distance(GameObject.Find("Critter0").transform.position, Player.transform.position) < 6);
-        Assert.Contains("critters=0", Run("wait 10"));
+        Assert.Contains("critters=0 ", status = Run("wait 10"));
+        Assert.Contains("critter=none", status);
         Assert.False(Player.hasOverHid);
     }
 

@@ -28,15 +28,15 @@ public class EndTests
     public void WebTrapsComeEveryMinuteAtLevelThreeAndSlowThePlayer()
     {
         Level(3, spiderMoves: false);
-        Run("wait 59");
-        Assert.True(GameObject.Find("WebTrap(Clone)") == null);
-        Run("wait 1.1");
-        Assert.Equal(Vector3.zero, GameObject.Find("WebTrap(Clone)").transform.position);
+        Transform spider = GameObject.Find("Spider").transform;
+        spider.position = new Vector3(3, 0, 0);
+        Assert.Contains("web=none", Run("wait 59"));
+        Assert.Contains("web=(3.0,0.0)", Run("wait 1.1"));
+        spider.position = new Vector3(30, 30, 0);
+        Assert.Contains("webCaught", Run("move 1 0 1"));
         Assert.Equal(1.5f, Player.speed);
         Run("move 1 0 1");
         Assert.Equal(3f, Player.speed);
-        Assert.Contains("webCaught", Run("move -1 0 1"));
-        Assert.Equal(1.5f, Player.speed);
     }
 
     [Fact]

@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Text.RegularExpressions;
 using UnityEngine;
 using UnityEngine.Rendering.Universal;
 using Xunit;
@@ -19,8 +20,9 @@ public class GunTests
 
         Find<SpawnCritters>("Manager").ActivateCritters();
         GameObject critter = GameObject.Find("Critter0");
+        Match nearest = Regex.Match(Run("wait 0"), @"critter=\((.+?),(.+?)\)");
         Find<BaseAI>("Spider").trackingPlayer = false;
-        string status = Run("click " + critter.transform.position.x + " " + critter.transform.position.y);
+        string status = Run("click " + nearest.Groups[1] + " " + nearest.Groups[2]);
         Assert.Contains("gunshot", status);
         Assert.Contains("ammo=2", status);
         Assert.False(critter.activeSelf);

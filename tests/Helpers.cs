@@ -24,7 +24,6 @@ internal static class Play
         PlayerPrefs.SetInt("DifficultyLevel", difficulty);
         Menu();
         Run("button endless");
-        Run("wait 0");
         Find<AIPath>("Spider").enabled = spiderMoves;
     }
 

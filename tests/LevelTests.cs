@@ -13,7 +13,7 @@ public class LevelTests
         DifficultySlider slider = Find<DifficultySlider>("Manager");
         Assert.Equal(2f, slider.difficultyScaling);
         Assert.Equal(0, Find<Gun>("Gun").AmmoCount);
-        Assert.True(Find<WebTrapSpawner>("Manager").enabled);
+        Assert.True(Find<WebTrapSpawner>("Spider").enabled);
         Assert.All(GameObject.Find("Bullets").transform.Cast<Transform>(), icon => Assert.False(icon.gameObject.activeSelf));
         GameObject[] spawned = Spawned("Bush").Concat(Spawned("Stick")).Concat(Spawned("Tree")).ToArray();
         Assert.InRange(spawned.Length, 1, 5 + 3 + 11);
@@ -32,7 +32,7 @@ public class LevelTests
         SpawnEntities spawner = Find<SpawnEntities>("Manager");
         Assert.Equal(scaling, Find<DifficultySlider>("Manager").difficultyScaling);
         Assert.Equal(ammo, Find<Gun>("Gun").AmmoCount);
-        Assert.Equal(traps, Find<WebTrapSpawner>("Manager").enabled);
+        Assert.Equal(traps, Find<WebTrapSpawner>("Spider").enabled);
         Assert.Equal((bushes, sticks, trees), (spawner.bushesSettings.numberOfObjects, spawner.sticksSettings.numberOfObjects, spawner.treesSettings.numberOfObjects));
         Assert.InRange(Spawned("Stick").Length, 1, sticks);
     }

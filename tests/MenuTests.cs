@@ -35,9 +35,12 @@ public class MenuTests
         Menu();
         Run("button play");
         Run("toggle 2");
-        Assert.StartsWith("GameLevel", Run("button start"));
+        string status = Run("button start");
+        Assert.StartsWith("GameLevel", status);
         Assert.Equal(2, PlayerPrefs.GetInt("DifficultyLevel", -1));
-        Assert.Contains("ammo=1", Run("wait 0"));
+        Assert.Contains("ammo=1", status);
+        Assert.DoesNotContain("stick=none", status);
+        Assert.DoesNotContain("bush=none", status);
 
         Menu();
         Assert.StartsWith("Endless", Run("button endless"));
