@@ -53,7 +53,8 @@ public class CoverTests
         Run("move 1 0 1.5");
         Assert.NotEqual(critter, GameObject.Find("Critter0").transform.position);
         Assert.True(Vector2.Distance(GameObject.Find("Critter0").transform.position, Player.transform.position) < 6);
-        Assert.Contains("critters=0 ", status = Run("wait 10"));
+        status = Run("wait 10");
+        Assert.Contains("critters=0", status);
         Assert.Contains("critter=none", status);
         Assert.False(Player.hasOverHid);
     }
