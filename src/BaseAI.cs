@@ -146,8 +146,8 @@ public class BaseAI : MonoBehaviour
         if (wanderDestinations.Length != 0)
         {
             // WanderIndex is not reset here, so a new wander continues from where the last one
-            // stopped.
-            aiSetter.target = wanderDestinations[WanderIndex];
+            // stopped, wrapped into the rebuilt destinations.
+            aiSetter.target = wanderDestinations[WanderIndex % wanderDestinations.Length];
             WanderIndex++;
 
             if (WanderIndex >= wanderDestinations.Length)

@@ -13,7 +13,7 @@ public class CritterAI : MonoBehaviour
     void Start()
     {
         player = GameObject.FindGameObjectWithTag("Player");
-        playerCtrl = player.GetComponent<PlayerController>();
+        playerCtrl = player != null ? player.GetComponent<PlayerController>() : null;
 
         if (player == null)
         {

@@ -37,6 +37,7 @@ public class PlayerController : MonoBehaviour
     {
         // Get the Rigidbody2D component
         rb = GetComponent<Rigidbody2D>();
+        currentSpeed = speed;
     }
 
     private void Start()

@@ -42,6 +42,13 @@ public class SpiderTests
         GameObject.Find("Spider").transform.position = Player.transform.position;
         Assert.Contains(" wander ", Run("wait 2"));
         Assert.True(Player.enabled);
+
+        // A new wander over fewer tracker points than the index the last one left.
+        BaseAI spider = Find<BaseAI>("Spider");
+        GameObject.Find("Tracker").transform.GetChild(3).parent = null;
+        spider.WanderIndex = 3;
+        spider.wanderingTracker = false;
+        Assert.Contains(" wander ", Run("wait 0"));
         Player.hasOverHid = true;
         Assert.Contains(" hunt ", Run("wait 0"));
     }
