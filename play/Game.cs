@@ -117,7 +117,7 @@ public static class Game
 
     private static HomeMenuManager Menu()
     {
-        return GameObject.Find("HomeMenuManager")?.GetComponent<HomeMenuManager>();
+        return Find<HomeMenuManager>("HomeMenuManager");
     }
 
     private static T Find<T>(string name)
