@@ -46,7 +46,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // Two nulls give false here. Object declares != as its own operator, separate from ==,
             // so it needs its own reference even though it is the logical negation.
-            var same	=	a != b;
+            var different	=	a != b;
 
             // This is the same closed invoker type as the equality stub above. Repeating it costs
             // nothing, and it keeps every stub self-contained if another stub is removed.
@@ -97,7 +97,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object a = default(Object);
             Object b = default(Object);
 
-            var same	=	a != b;
+            var different	=	a != b;
 
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, a, b);
@@ -140,7 +140,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object a = default(Object);
             Object b = default(Object);
 
-            var same	=	a != b;
+            var different	=	a != b;
 
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, a, b);
@@ -178,7 +178,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object a = default(Object);
             Object b = default(Object);
 
-            var same	=	a != b;
+            var different	=	a != b;
 
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, a, b);
@@ -216,7 +216,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object a = default(Object);
             Object b = default(Object);
 
-            var same	=	a != b;
+            var different	=	a != b;
 
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, a, b);
@@ -254,7 +254,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object a = default(Object);
             Object b = default(Object);
 
-            var same	=	a != b;
+            var different	=	a != b;
 
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, a, b);
@@ -296,7 +296,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object a = default(Object);
             Object b = default(Object);
 
-            var same	=	a != b;
+            var different	=	a != b;
 
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, a, b);
@@ -334,7 +334,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object a = default(Object);
             Object b = default(Object);
 
-            var same	=	a != b;
+            var different	=	a != b;
 
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, a, b);
@@ -372,7 +372,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object a = default(Object);
             Object b = default(Object);
 
-            var same	=	a != b;
+            var different	=	a != b;
 
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, a, b);
@@ -410,7 +410,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object a = default(Object);
             Object b = default(Object);
 
-            var same	=	a != b;
+            var different	=	a != b;
 
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, a, b);
@@ -448,7 +448,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object a = default(Object);
             Object b = default(Object);
 
-            var same	=	a != b;
+            var different	=	a != b;
 
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, a, b);
@@ -490,7 +490,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object a = default(Object);
             Object b = default(Object);
 
-            var same	=	a != b;
+            var different	=	a != b;
 
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, a, b);
@@ -528,7 +528,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object a = default(Object);
             Object b = default(Object);
 
-            var same	=	a != b;
+            var different	=	a != b;
 
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, a, b);
@@ -566,7 +566,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object a = default(Object);
             Object b = default(Object);
 
-            var same	=	a != b;
+            var different	=	a != b;
 
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, a, b);
@@ -604,7 +604,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object a = default(Object);
             Object b = default(Object);
 
-            var same	=	a != b;
+            var different	=	a != b;
 
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, a, b);
@@ -642,7 +642,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object a = default(Object);
             Object b = default(Object);
 
-            var same	=	a != b;
+            var different	=	a != b;
 
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, a, b);
@@ -680,7 +680,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object a = default(Object);
             Object b = default(Object);
 
-            var same	=	a != b;
+            var different	=	a != b;
 
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, a, b);
@@ -718,7 +718,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object a = default(Object);
             Object b = default(Object);
 
-            var same	=	a != b;
+            var different	=	a != b;
 
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, a, b);
@@ -756,7 +756,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object a = default(Object);
             Object b = default(Object);
 
-            var same	=	a != b;
+            var different	=	a != b;
 
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, a, b);
