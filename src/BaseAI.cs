@@ -43,12 +43,12 @@ public class BaseAI : MonoBehaviour
         // Set 1 is the starting route; points follow the children's hierarchy order.
         if (patrolRouteSet1 != null)
         {
-            int m = patrolRouteSet1.childCount;
-            patrolSet1 = new Transform[m];
+            int childCount = patrolRouteSet1.childCount;
+            patrolSet1 = new Transform[childCount];
 
-            for (int z = 0; z < m; z++)
+            for (int i = 0; i < childCount; i++)
             {
-                patrolSet1[z] = patrolRouteSet1.GetChild(z);
+                patrolSet1[i] = patrolRouteSet1.GetChild(i);
             }
 
             patrolDestinations = patrolSet1;
@@ -56,21 +56,21 @@ public class BaseAI : MonoBehaviour
         
         if (patrolRouteSet2 != null)
         {
-            int j = patrolRouteSet2.childCount;
-            patrolSet2 = new Transform[j];
+            int childCount = patrolRouteSet2.childCount;
+            patrolSet2 = new Transform[childCount];
 
-            for (int k = 0; k < j; k++)
+            for (int i = 0; i < childCount; i++)
             {
-                patrolSet2[k] = patrolRouteSet2.GetChild(k);
+                patrolSet2[i] = patrolRouteSet2.GetChild(i);
             }
         }
 
         if (patrolRouteSet3 != null)
         {
-            int y = patrolRouteSet3.childCount;
-            patrolSet3 = new Transform[y];
+            int childCount = patrolRouteSet3.childCount;
+            patrolSet3 = new Transform[childCount];
 
-            for (int i = 0; i < y; i++)
+            for (int i = 0; i < childCount; i++)
             {
                 patrolSet3[i] = patrolRouteSet3.GetChild(i);
             }
