@@ -3,18 +3,18 @@ using UnityEngine;
 public class WebTrapSpawner : MonoBehaviour
 {
     public GameObject webTrapPrefab;
-    private float frameCounter;
+    private float timer;
 
     // Update is called once per frame
     void Update()
     {
-        frameCounter += Time.deltaTime; // Accumulate elapsed time using Time.deltaTime
+        timer += Time.deltaTime; // Accumulate elapsed time using Time.deltaTime
         // One trap spawns at this spawner's position every 60 seconds of scaled time. Resetting to
         // zero drops any time past 60.
-        if (frameCounter >= 60f) // Spawn a web trap every 60 seconds
+        if (timer >= 60f) // Spawn a web trap every 60 seconds
         {
             SpawnWebTrap();
-            frameCounter = 0f; // Reset the counter
+            timer = 0f; // Reset the counter
         }
     }
 
